@@ -11,11 +11,11 @@ namespace Alvario.Tests
         private const string Locale = @"<?xml version=""1.0"" encoding=""utf-8""?>
 <Locale>
   <Gotit>Got it</Gotit>
+  <NotInTheClass>Passed over</NotInTheClass>
   <ActivationErrors>
     <string>First error</string>
     <string>Second error</string>
   </ActivationErrors>
-  <NotInTheClass>Passed over</NotInTheClass>
   <Next>Next &amp; last</Next>
 </Locale>";
 
