@@ -121,7 +121,7 @@ namespace Alvario.Modules.Language.Helper
                 if (currentState.StartElementFound && xmlReader.Name == currentState.StartElement)
                 {
                     if (currentState.CmpPropInfo != null)
-                        currentState.CmpPropInfo.SetValue(deserializedObj, state.ElementValue);
+                        currentState.CmpPropInfo.SetValue(deserializedObj, currentState.ElementValue);
 
                     // Each closed item inside a list adds its collected text to the collection.
                     if (childState && state.ArrayStartElementFound)
